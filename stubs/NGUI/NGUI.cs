@@ -26,6 +26,6 @@ public class UIPanel : MonoBehaviour {
 }
 
 public class UICamera : MonoBehaviour {
-	// The last raycast hit of a click, set when a click reaches a collider.
+	// The point of the last click that was delivered, set by the host.
 	public static RaycastHit lastHit;
 }

@@ -54,9 +54,8 @@ namespace UnityEngine {
 		// Calls the method of that name, public or not, on every MonoBehaviour of this object.
 		public void SendMessage(string methodName) {
 			foreach (var component in components.ToArray()) {
-				var method = component is MonoBehaviour
-					? component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
-					: null;
+				if (!(component is MonoBehaviour)) continue;
+				var method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
 				method?.Invoke(component, BindingFlags.DoNotWrapExceptions, null, null, null);
 			}
 		}
