@@ -95,10 +95,12 @@ public class GameTests {
 		Assert.NotEqual(first, Background(scene));
 		Assert.True(Active(scene, "Ready"));
 		Assert.False(Active(scene, "choice0"));
+		Assert.False(scene.Click("item/Sprite (hart)4"));
 		scene.Wait(3.5f);
 		Assert.True(Active(scene, "choice0"));
 		Assert.Equal(0, Sprite(scene, "choice0").alpha);
 		Assert.True(scene.Find("choice0").GetComponent<Collider>().enabled);
+		Assert.True(scene.Find("item/Sprite (hart)4").GetComponent<Collider>().enabled);
 	}
 
 	[Fact]
@@ -130,6 +132,7 @@ public class GameTests {
 		Assert.Contains(string.Format(Ad, "requested") + "_2", Printed());
 		AssertGameOver(scene);
 		Assert.False(scene.Find("BackCollider").GetComponent<Collider>().enabled);
+		Assert.False(scene.Click("item/Sprite (hart)4"));
 	}
 
 	[Fact]
@@ -151,6 +154,10 @@ public class GameTests {
 		AssertFound(scene, 0);
 		Assert.Equal(0, Sprite(scene, "choice1").alpha);
 		Assert.True(Sprite(scene, "sin1/Sprite (hart)5").enabled);
+		for (int i = 1; i < 5; i++) Assert.True(scene.Click("choice" + i));
+		scene.Wait(6.3f);
+		Assert.True(Active(scene, "choice0"));
+		Assert.False(scene.Click("item/Sprite (hart)4"));
 	}
 
 	[Fact]

@@ -136,6 +136,7 @@ public class UI : MonoBehaviour {
 			transform.parent.Find("Nobutton").gameObject.SetActive(true);
 			transform.parent.Find("Label00").gameObject.SetActive(false);
 			transform.parent.Find("BackCollider").collider.enabled = false;
+			transform.parent.Find("item/Sprite (hart)4").GetComponent<BoxCollider>().enabled = false;
 			gagebarstart = 1.0f;
 			transform.parent.Find("timegage").GetComponent<UISprite>().fillAmount = 1f;
 			
@@ -229,6 +230,7 @@ public class UI : MonoBehaviour {
 		timeflag = true;
 		transform.parent.Find("success").gameObject.SetActive(true);
 		transform.parent.Find("BackCollider").collider.enabled = false;
+		transform.parent.Find("item/Sprite (hart)4").GetComponent<BoxCollider>().enabled = false;
 	}
 		 yield return new WaitForSeconds(time);
 	if(StageNum > 4){
@@ -682,7 +684,7 @@ public class UI : MonoBehaviour {
 		transform.parent.Find("Ready").gameObject.SetActive(false);
 		transform.parent.Find("Ready").GetComponent<UISprite>().enabled = false;
 		transform.parent.Find("Go").gameObject.SetActive(false);
-		transform.parent.Find("item/Sprite (hart)4").GetComponent<BoxCollider>().enabled = true;
+		transform.parent.Find("item/Sprite (hart)4").GetComponent<BoxCollider>().enabled = transform.parent.Find("item/Sprite (hart)4").GetComponent<UISprite>().enabled;
 	}
 
 	//音ストップ
