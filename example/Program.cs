@@ -15,8 +15,8 @@ public static class Program {
 			var words = line.Split(' ');
 			if (words[0] == "wait" && words.Length == 2 && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out var seconds)) {
 				scene.Wait(seconds);
-			} else if (line.StartsWith("click BackCollider ") && words.Length == 4) {
-				if (!scene.Click("BackCollider", Parse(words[2]), Parse(words[3]))) Console.WriteLine("nothing happened");
+			} else if (line.StartsWith("click BackCollider ") && words.Length == 4 && Parse(words[2], out var x) && Parse(words[3], out var y)) {
+				if (!scene.Click("BackCollider", x, y)) Console.WriteLine("nothing happened");
 			} else if (words[0] == "click" && words.Length > 1) {
 				if (!scene.Click(line.Substring(6))) Console.WriteLine("nothing happened");
 			} else {
@@ -27,5 +27,5 @@ public static class Program {
 		}
 	}
 
-	static float Parse(string number) => float.Parse(number, CultureInfo.InvariantCulture);
+	static bool Parse(string number, out float value) => float.TryParse(number, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
 }

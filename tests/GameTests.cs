@@ -116,6 +116,11 @@ public class GameTests {
 		Assert.InRange(x.GetComponent<UIPanel>().alpha, 0.4f, 0.6f);
 		scene.Wait(0.6f);
 		Assert.Equal(0, x.GetComponent<UIPanel>().alpha);
+
+		Console.SetIn(new StringReader("click StartButton\nwait 3.5\nclick BackCollider ten 20\nclick BackCollider 10 20\n"));
+		Program.Main();
+		Assert.Contains("nothing happened", Printed());
+		Assert.Contains("x position=(10, 20, 0) alpha=0.98", Printed());
 	}
 
 	[Fact]
