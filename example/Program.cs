@@ -13,7 +13,7 @@ public static class Program {
 			if (line.Length == 0) continue;
 			Console.WriteLine("> " + line);
 			var words = line.Split(' ');
-			if (words[0] == "wait" && words.Length == 2 && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out var seconds)) {
+			if (words[0] == "wait" && words.Length == 2 && Parse(words[1], out var seconds)) {
 				scene.Wait(seconds);
 			} else if (line.StartsWith("click BackCollider ") && words.Length == 4 && Parse(words[2], out var x) && Parse(words[3], out var y)) {
 				if (!scene.Click("BackCollider", x, y)) Console.WriteLine("nothing happened");
