@@ -78,18 +78,18 @@ public class UI : MonoBehaviour {
 		transform.parent.Find("Nobutton").gameObject.SetActive(false);
 		transform.parent.Find("ReGame").gameObject.SetActive(false);
 		
-		cjss();
+		RequestInterstitial();
 	}
 	
 	 //広告の初期化処理
-    private void cjss()
+    private void RequestInterstitial()
     {
         interstitial = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID");
         AdRequest request = new AdRequest.Builder().Build();
         interstitial.LoadAd(request);
     }
     //広告の初期化処理
-    private void cjss2()
+    private void RequestInterstitial2()
     {
         interstitial2 = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID_2");
         AdRequest request = new AdRequest.Builder().Build();
@@ -128,7 +128,7 @@ public class UI : MonoBehaviour {
 			if (interstitial.IsLoaded())
 	        {
 	            interstitial.Show();
-				cjss2();
+				RequestInterstitial2();
 	        }
 			
 			transform.parent.Find("ReGame").gameObject.SetActive(true);
@@ -558,7 +558,7 @@ public class UI : MonoBehaviour {
 		StageChange ();
 		transform.parent.Find("item/Sprite (hart)4").GetComponent<BoxCollider>().enabled = false;
 		if(StartDelay){
-			cjss();
+			RequestInterstitial();
 		}
 	}
 
@@ -587,7 +587,7 @@ public class UI : MonoBehaviour {
 		transform.parent.Find("item/Sprite (hart)4").GetComponent<BoxCollider>().enabled = false;
 		Startflage = true;
 		timeflag = false;
-		cjss();
+		RequestInterstitial();
 		transform.parent.Find("Ready").gameObject.SetActive(true);
 		transform.parent.Find("Ready").GetComponent<UISprite>().enabled = true;
 		transform.parent.Find("Ready").GetComponent<AudioSource>().enabled = true;
