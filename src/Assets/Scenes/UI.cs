@@ -41,7 +41,7 @@ public class UI : MonoBehaviour {
 	
 	
 
-	int num = 0;
+	int missCount = 0;
 	private Camera m_pCam;
 	private float ap;
 	private float percent;
@@ -50,7 +50,7 @@ public class UI : MonoBehaviour {
 	private float gagebar;
 	private float gagebarstart;
 	private float maxgagetime;
-	private int StageNum;
+	private int FoundCount;
 	private int StageBackNum;
 	int[] StageClear = new int[48];
 	
@@ -67,7 +67,7 @@ public class UI : MonoBehaviour {
 
 	//処理
 	void Start () {
-		num = 0;
+		missCount = 0;
 		Startflag =0;
 		chalpha();
 		CloseFindChoice();
@@ -98,7 +98,7 @@ public class UI : MonoBehaviour {
 	//クリックされた時の処理
 	void Clicked () {
 		
-		num = num+1;
+		missCount = missCount+1;
 		//座標xを取得
 		var x = UICamera.lastHit.point.x;
 		//座標yを取得
@@ -108,7 +108,7 @@ public class UI : MonoBehaviour {
 		transform.parent.Find("x").GetComponent<UIPanel>().gameObject.SetActive(true);
 		max = 1.0f;
 		ap = 1.0f;
-		       switch (num) {
+		       switch (missCount) {
 		          case 1:
 			hartsp3.alpha = 0;
 			
@@ -226,17 +226,17 @@ public class UI : MonoBehaviour {
 	
 	System.Collections.IEnumerator delayTime(float time) {
         yield return new WaitForSeconds(0.1f);
-    if(StageNum > 4){
+    if(FoundCount > 4){
 		timeflag = true;
 		transform.parent.Find("success").gameObject.SetActive(true);
 		transform.parent.Find("BackCollider").collider.enabled = false;
 		transform.parent.Find("item/Sprite (hart)4").GetComponent<BoxCollider>().enabled = false;
 	}
 		 yield return new WaitForSeconds(time);
-	if(StageNum > 4){
+	if(FoundCount > 4){
 		transform.parent.Find("success").gameObject.SetActive(false);
 		timeflag = false;
-		StageNum = 0;
+		FoundCount = 0;
 		ChoiceClose();
 		ReadyTime = 3;
 		transform.parent.Find("BackCollider").collider.enabled = false;
@@ -258,8 +258,8 @@ public class UI : MonoBehaviour {
 	
 	void StageChange () {
 		if(Startflage){
-			if(StageNum > 4){
-				StageNum = 0;
+			if(FoundCount > 4){
+				FoundCount = 0;
 				ChoiceClose();
 				ReadyTime = 3;
 				transform.parent.Find("BackCollider").collider.enabled = false;
@@ -330,7 +330,7 @@ public class UI : MonoBehaviour {
 		ch9.collider.enabled = true;
 	}
 	void FindChoiceResult () {
-		switch (StageNum) {
+		switch (FoundCount) {
 		          case 1:
 			transform.parent.Find("sin1/Sprite (hart)5").GetComponent<UISprite>().enabled = true;
 		            break;
@@ -362,13 +362,13 @@ public class UI : MonoBehaviour {
 		ch5.alpha = 1;
 		ch5.GetComponent<BoxCollider>().enabled = false;
 		
-		StageNum = StageNum+1;
+		FoundCount = FoundCount+1;
 		gagebarstart = gagebarstart + 0.1f;
 		FindChoiceResult ();
 		if(gagebarstart > 1){
 		gagebarstart = 1f;
 		}
-		if(StageNum > 4){
+		if(FoundCount > 4){
 		Startflage = false;
 		StageChange ();
 		}
@@ -382,13 +382,13 @@ public class UI : MonoBehaviour {
 		
 		ch6.alpha = 1;
 		ch6.GetComponent<BoxCollider>().enabled = false;
-		StageNum = StageNum+1;
+		FoundCount = FoundCount+1;
 		gagebarstart = gagebarstart + 0.1f;
 		if(gagebarstart > 1){
 		gagebarstart = 1f;
 		}
 		FindChoiceResult ();
-		if(StageNum > 4){
+		if(FoundCount > 4){
 		Startflage = false;
 		StageChange ();
 		}
@@ -401,13 +401,13 @@ public class UI : MonoBehaviour {
 		
 		ch7.alpha = 1;
 		ch7.GetComponent<BoxCollider>().enabled = false;
-		StageNum = StageNum+1;
+		FoundCount = FoundCount+1;
 		gagebarstart = gagebarstart + 0.1f;
 		if(gagebarstart > 1){
 		gagebarstart = 1f;
 		}
 		FindChoiceResult ();
-		if(StageNum > 4){
+		if(FoundCount > 4){
 		Startflage = false;
 		StageChange ();
 		}
@@ -420,13 +420,13 @@ public class UI : MonoBehaviour {
 		
 		ch8.alpha = 1;
 		ch8.GetComponent<BoxCollider>().enabled = false;
-		StageNum = StageNum+1;
+		FoundCount = FoundCount+1;
 		gagebarstart = gagebarstart + 0.1f;
 		if(gagebarstart > 1){
 		gagebarstart = 1f;
 		}
 		FindChoiceResult ();
-		if(StageNum > 4){
+		if(FoundCount > 4){
 		Startflage = false;
 		StageChange ();
 		}
@@ -439,13 +439,13 @@ public class UI : MonoBehaviour {
 		
 		ch9.alpha = 1;
 		ch9.GetComponent<BoxCollider>().enabled = false;
-		StageNum = StageNum+1;
+		FoundCount = FoundCount+1;
 		gagebarstart = gagebarstart + 0.1f;
 		if(gagebarstart > 1){
 		gagebarstart = 1f;
 		}
 		FindChoiceResult ();
-		if(StageNum > 4){
+		if(FoundCount > 4){
 		Startflage = false;
 		StageChange ();
 		}
@@ -460,13 +460,13 @@ public class UI : MonoBehaviour {
 		ch0.alpha = 1;
 		ch0.GetComponent<BoxCollider>().enabled = false;
 		
-		StageNum = StageNum+1;
+		FoundCount = FoundCount+1;
 		gagebarstart = gagebarstart + 0.1f;
 		if(gagebarstart > 1){
 		gagebarstart = 1f;
 		}
 		FindChoiceResult ();
-		if(StageNum > 4){
+		if(FoundCount > 4){
 		Startflage = false;
 		StageChange ();
 		}
@@ -480,13 +480,13 @@ public class UI : MonoBehaviour {
 		
 		ch1.alpha = 1;
 		ch1.GetComponent<BoxCollider>().enabled = false;
-		StageNum = StageNum+1;
+		FoundCount = FoundCount+1;
 		gagebarstart = gagebarstart + 0.1f;
 		if(gagebarstart > 1){
 		gagebarstart = 1f;
 		}
 		FindChoiceResult ();
-		if(StageNum > 4){
+		if(FoundCount > 4){
 		Startflage = false;
 		StageChange ();
 		}
@@ -499,13 +499,13 @@ public class UI : MonoBehaviour {
 		
 		ch2.alpha = 1;
 		ch2.GetComponent<BoxCollider>().enabled = false;
-		StageNum = StageNum+1;
+		FoundCount = FoundCount+1;
 		gagebarstart = gagebarstart + 0.1f;
 		if(gagebarstart > 1){
 		gagebarstart = 1f;
 		}
 		FindChoiceResult ();
-		if(StageNum > 4){
+		if(FoundCount > 4){
 		Startflage = false;
 		StageChange ();
 		}
@@ -518,13 +518,13 @@ public class UI : MonoBehaviour {
 		
 		ch3.alpha = 1;
 		ch3.GetComponent<BoxCollider>().enabled = false;
-		StageNum = StageNum+1;
+		FoundCount = FoundCount+1;
 		gagebarstart = gagebarstart + 0.1f;
 		if(gagebarstart > 1){
 		gagebarstart = 1f;
 		}
 		FindChoiceResult ();
-		if(StageNum > 4){
+		if(FoundCount > 4){
 		Startflage = false;
 		StageChange ();
 		}
@@ -537,13 +537,13 @@ public class UI : MonoBehaviour {
 		
 		ch4.alpha = 1;
 		ch4.GetComponent<BoxCollider>().enabled = false;
-		StageNum = StageNum+1;
+		FoundCount = FoundCount+1;
 		gagebarstart = gagebarstart + 0.1f;
 		if(gagebarstart > 1){
 		gagebarstart = 1f;
 		}
 		FindChoiceResult ();
-		if(StageNum > 4){
+		if(FoundCount > 4){
 		Startflage = false;
 		StageChange ();
 		}
@@ -551,7 +551,7 @@ public class UI : MonoBehaviour {
 	//逆のchここまで
 	
 	void StartClicked () {
-		StageNum = 5;
+		FoundCount = 5;
 		Startflage = true;
 		timeflag = false;
 		ContinGame ();
@@ -567,7 +567,7 @@ public class UI : MonoBehaviour {
 		Startflag = 0;
 		ReadyTime = 3;
 		Readytime();
-		num = 0;
+		missCount = 0;
 		chalpha();
 		transform.parent.Find("StartButton").gameObject.SetActive(false);
 		transform.parent.Find("Title").gameObject.SetActive(false);
@@ -581,7 +581,7 @@ public class UI : MonoBehaviour {
 		hartsp2.alpha = 1;
 		hartsp3.alpha = 1;
 		chcollideropen();
-		StageNum = 0;
+		FoundCount = 0;
 		CloseFindChoice();
 		transform.parent.Find("item/Sprite (hart)4").GetComponent<UISprite>().enabled = true;
 		transform.parent.Find("item/Sprite (hart)4").GetComponent<BoxCollider>().enabled = false;
@@ -599,7 +599,7 @@ public class UI : MonoBehaviour {
 		Startflag = 0;
 		ReadyTime = 3;
 		Readytime();
-		num = 0;
+		missCount = 0;
 		chalpha();
 		transform.parent.Find("StartButton").gameObject.SetActive(false);
 		transform.parent.Find("Title").gameObject.SetActive(false);
@@ -710,7 +710,7 @@ public class UI : MonoBehaviour {
 		ap = 1.0f;
 		percent = 0f;
 		gagebar = 1f;
-		StageNum = 0;
+		FoundCount = 0;
 		ReadyTime = 0;
 		RandomStage();
 		transform.parent.Find("Ready").gameObject.SetActive(true);
@@ -791,7 +791,7 @@ public class UI : MonoBehaviour {
 		 	}
 			
 		if(gagebarstart < 0){
-		num = 2;
+		missCount = 2;
 		transform.parent.Find("timegage").GetComponent<UISprite>().fillAmount = 1f;
 		Clicked ();
 		}
