@@ -224,7 +224,7 @@ public class UI : MonoBehaviour {
 	bool Startflage;
 	bool timeflag = false;
 	
-	System.Collections.IEnumerator delayTime(float time) {
+	IEnumerator delayTime(float time) {
         yield return new WaitForSeconds(0.1f);
     if(FoundCount > 4){
 		timeflag = true;
@@ -783,8 +783,7 @@ public class UI : MonoBehaviour {
         }
 		 if(gagebarstart > 0f && Startflag == 1){
 		 	if(!timeflag){
-		gagebarstart -= Time.deltaTime * 0.02f;}else{
-		gagebarstart = gagebarstart;}
+		gagebarstart -= Time.deltaTime * 0.02f;}
 		gagebar = 0 + gagebarstart / maxgagetime;
 		gage.fillAmount = gagebar;
 		 
