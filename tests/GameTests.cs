@@ -1,4 +1,4 @@
-// The jobs of ../shared/GAME.md, played through the start's own scene and its click/wait calls.
+// What the game does, played through the start's own scene and its click/wait calls.
 using System;
 using System.Collections.Generic;
 using System.IO;
