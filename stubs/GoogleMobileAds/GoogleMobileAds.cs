@@ -1,4 +1,4 @@
-// A plain stand-in for the Google Mobile Ads service: no network. A loaded ad stays loaded until shown;
+// A plain stand-in for the Google Mobile Ads service: no network. A loaded ad stays loaded until shown or destroyed;
 // requests and shows print a line of their own.
 using System;
 
@@ -26,5 +26,7 @@ namespace GoogleMobileAds.Api {
 			loaded = false;
 			Console.WriteLine("[ad] interstitial shown: " + adUnitId);
 		}
+
+		public void Destroy() { loaded = false; }
 	}
 }

@@ -84,6 +84,7 @@ public class UI : MonoBehaviour {
 	 //広告の初期化処理
     private void RequestInterstitial()
     {
+        if (interstitial != null) interstitial.Destroy();
         interstitial = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID");
         AdRequest request = new AdRequest.Builder().Build();
         interstitial.LoadAd(request);
@@ -91,6 +92,7 @@ public class UI : MonoBehaviour {
     //広告の初期化処理
     private void RequestInterstitial2()
     {
+        if (interstitial2 != null) interstitial2.Destroy();
         interstitial2 = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID_2");
         AdRequest request = new AdRequest.Builder().Build();
         interstitial2.LoadAd(request);
